@@ -1,0 +1,6 @@
+namespace WelsaDex.Data.Repositories
+{
+    public interface IPageRepository
+    {
+    }
+}

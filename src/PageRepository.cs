@@ -1,0 +1,9 @@
+using WelsaDex.Data.Repositories;
+
+namespace WelsaDex.Data.Linq.Repositories
+{
+    public class PageRepository : IPageRepository
+    {
+        public PagesDataContext DataContext;
+    }
+}

@@ -1,0 +1,6 @@
+namespace WelsaDex.Data.Linq
+{
+    public class PagesDataContext
+    {
+    }
+}
