@@ -21,7 +21,7 @@ namespace WelsaDex.Factory
 
         public IUserRepository NewUserRepository()
         {
-            WelsaDex.Data.Repositories.UserRepository repo = new WelsaDex.Data.Repositories.UserRepository();
+            UserRepository repo = new UserRepository();
             repo.DataContext = GetUserContext();
             return repo;
         }
